@@ -125,6 +125,16 @@ namespace RenlaLix.RendarioOrganizerService {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://rendario.org/")]
+    [System.SerializableAttribute()]
+    public enum EventingCheckCode {
+        
+        /// <remarks/>
+        OK,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://rendario.org/")]
