@@ -192,7 +192,7 @@ namespace RenlaLix.Classes
 				{"Norwegen", "NO", "NOR", "578", ".no", "NOR", "NO", "NO"},
 				{"Oman", "OM", "OMN", "512", ".om", "OMA", "OM", "OM"},
 				{"Österreich", "AT", "AUT", "40", ".at", "AUT", "AT", "AT"},
-				{"Osttimor (Timor-Leste)", "TL ", "TLS ", "626", ".tl", "TLS", "TL", "TL"},
+				{"Osttimor (Timor-Leste)", "TL", "TLS", "626", ".tl", "TLS", "TL", "TL"},
 				{"Pakistan", "PK", "PAK", "586", ".pk", "PAK", "PK", "PK"},
                 {"Staat Palästina[5]", "PS", "PSE", "275", ".ps", "PLE", "PS", ""},
 				{"Palau", "PW", "PLW", "585", ".pw", "PLW", "PW", "PW"},
@@ -301,6 +301,13 @@ namespace RenlaLix.Classes
                     iso2toIso3.Add("DZ", "DZA");
                     iso2toIso3.Add("AS", "ASM");
                     iso2toIso3.Add("VI", "VIR");
+                    for (int i = 0; i < laender.GetLength(0); i++)
+                    {
+                        if (laender[i, 1] != "" && laender[i, 2] != "" && !iso2toIso3.ContainsKey(laender[i, 1]))
+                        {
+                            iso2toIso3.Add(laender[i, 1], laender[i, 2]);
+                        }
+                    }
                 }
                 return iso2toIso3;
             }
