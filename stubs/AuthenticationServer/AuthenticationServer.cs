@@ -20,10 +20,9 @@ namespace RenlaLix.Stubs
 
         public static void Main(string[] args)
         {
-            var listener = Starte(args[0], args.Skip(1));
+            Starte(args[0], args.Skip(1));
             Console.WriteLine("Authentication stand-in: " + args[0].TrimEnd('/') + Pfad);
             Thread.Sleep(Timeout.Infinite);
-            listener.Stop();
         }
 
         /// <summary>
