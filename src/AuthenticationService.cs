@@ -88,8 +88,6 @@ namespace RenlaLix
                 {
                     this.errortext = "";
                     // Get User Session State Cookie
-                    CookieContainer autenCookieContainer = this.authenticationWS.CookieContainer;
-
                     this.sessionCookie = null;
                     // Retrieve response cookies.
                     CookieCollection cookies = container.GetCookies(new Uri(authenticationWS.Url));
